@@ -605,7 +605,7 @@ namespace DSATray {
                     var forcedNotifications = eventNotifications.Where(n => n.ForceShow).ToList();
 
                     if (forcedNotifications.Count > 0) {
-                        Global.Logging.TraceInformation($"lastCheckDetails.Notifications (event triggered and forced): {eventNotifications.Count}", GetType());
+                        Global.Logging.TraceInformation($"lastCheckDetails.Notifications (event triggered and forced): {forcedNotifications.Count}", GetType());
                         NotifyUser(forcedNotifications);
                     }
                 }

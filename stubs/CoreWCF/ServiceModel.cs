@@ -1,0 +1,87 @@
+// Stand-in for CoreWCF's hosting configuration, which no registry here serves. It records the
+// named-pipe base addresses, services and endpoints that a program configures, so the program's
+// host code runs; it serves no calls.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.Extensions.DependencyInjection;
+
+namespace CoreWCF.Configuration {
+    /// <summary>
+    /// The base addresses the named-pipe transport listens on.
+    /// </summary>
+    public class NetNamedPipeOptions {
+        public List<Uri> BaseAddresses { get; } = new List<Uri>();
+
+        public void Listen(Uri address) => BaseAddresses.Add(address);
+    }
+
+    public record ServiceEndpointRecord(Type ServiceType, Type ContractType, Uri Address);
+
+    public interface IServiceBuilder {
+        IServiceBuilder AddService<TService>() where TService : class;
+
+        IServiceBuilder AddServiceEndpoint<TService, TContract>(NetNamedPipeBinding binding, string address) where TService : class;
+    }
+
+    /// <summary>
+    /// Records the services and their endpoints, each address resolved against the base address
+    /// of its binding's scheme.
+    /// </summary>
+    public class ServiceBuilder : IServiceBuilder {
+        private readonly IEnumerable<NetNamedPipeOptions> _pipeOptions;
+
+        public ServiceBuilder(IEnumerable<NetNamedPipeOptions> pipeOptions) {
+            _pipeOptions = pipeOptions;
+        }
+
+        public List<Type> Services { get; } = new List<Type>();
+
+        public List<ServiceEndpointRecord> Endpoints { get; } = new List<ServiceEndpointRecord>();
+
+        public IServiceBuilder AddService<TService>() where TService : class {
+            Services.Add(typeof(TService));
+            return this;
+        }
+
+        public IServiceBuilder AddServiceEndpoint<TService, TContract>(NetNamedPipeBinding binding, string address) where TService : class {
+            if (!Services.Contains(typeof(TService))) {
+                throw new InvalidOperationException($"Service {typeof(TService)} is not added.");
+            }
+
+            if (!typeof(TContract).IsAssignableFrom(typeof(TService))) {
+                throw new InvalidOperationException($"Service {typeof(TService)} does not implement {typeof(TContract)}.");
+            }
+
+            var uri = new Uri(address, UriKind.RelativeOrAbsolute);
+
+            if (!uri.IsAbsoluteUri) {
+                var baseAddress = _pipeOptions.SelectMany(o => o.BaseAddresses).FirstOrDefault(a => a.Scheme == binding.Scheme)
+                    ?? throw new InvalidOperationException($"No {binding.Scheme} base address for {address}.");
+                uri = new Uri(baseAddress.AbsoluteUri.TrimEnd('/') + "/" + address.TrimStart('/'));
+            }
+
+            Endpoints.Add(new ServiceEndpointRecord(typeof(TService), typeof(TContract), uri));
+            return this;
+        }
+    }
+
+    public static class ServiceModelExtensions {
+        public static IWebHostBuilder UseNetNamedPipe(this IWebHostBuilder builder, Action<NetNamedPipeOptions> configure) {
+            var options = new NetNamedPipeOptions();
+            configure(options);
+            return builder.ConfigureServices(services => services.AddSingleton(options));
+        }
+
+        public static IServiceCollection AddServiceModelServices(this IServiceCollection services) {
+            return services.AddSingleton<ServiceBuilder>();
+        }
+
+        public static IApplicationBuilder UseServiceModel(this IApplicationBuilder app, Action<IServiceBuilder> configure) {
+            configure(app.ApplicationServices.GetRequiredService<ServiceBuilder>());
+            return app;
+        }
+    }
+}
