@@ -13,8 +13,8 @@ namespace ABI.Windows.UI.Notifications
         /// Identity is preserved across apartments, so the same runtime object comes back wherever
         /// the reference is used.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Windows.UI.Notifications.NotificationVisual obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Windows.UI.Notifications.NotificationVisual>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.Windows.UI.Notifications.INotificationVisualMethods.IID, preserveIdentityAcrossContext: true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Windows.UI.Notifications.NotificationVisual obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, ABI.Windows.UI.Notifications.INotificationVisualMethods.IID, preserveIdentityAcrossContext: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Windows.UI.Notifications.NotificationVisual obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Windows.UI.Notifications.NotificationVisual>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.Windows.UI.Notifications.INotificationVisualMethods.IID, true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Windows.UI.Notifications.NotificationVisual obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, ABI.Windows.UI.Notifications.INotificationVisualMethods.IID, true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? default : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Windows.UI.Notifications.NotificationVisual FromAbi(nint thisPtr) => global::Windows.UI.Notifications.NotificationVisual.FromAbi(thisPtr);
         /// <summary>

@@ -11,8 +11,8 @@ namespace ABI.Windows.UI.Notifications
         /// A null input gives a null reference, not a wrapper around a zero pointer. GetAbi then
         /// maps that null back to a zero pointer.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Windows.UI.Notifications.ScheduledTileNotification obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Windows.UI.Notifications.ScheduledTileNotification>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.Windows.UI.Notifications.IScheduledTileNotificationMethods.IID, preserveIdentityAcrossContext: true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Windows.UI.Notifications.ScheduledTileNotification obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, ABI.Windows.UI.Notifications.IScheduledTileNotificationMethods.IID, preserveIdentityAcrossContext: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Windows.UI.Notifications.ScheduledTileNotification obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Windows.UI.Notifications.ScheduledTileNotification>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.Windows.UI.Notifications.IScheduledTileNotificationMethods.IID, true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Windows.UI.Notifications.ScheduledTileNotification obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, ABI.Windows.UI.Notifications.IScheduledTileNotificationMethods.IID, true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? default : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Windows.UI.Notifications.ScheduledTileNotification FromAbi(nint thisPtr) => global::Windows.UI.Notifications.ScheduledTileNotification.FromAbi(thisPtr);
         /// <summary>

@@ -11,8 +11,8 @@ namespace ABI.Windows.UI.Notifications
         /// Preserving identity across contexts means the object can be handed back to the
         /// notification runtime from a different apartment than the one it was created on.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Windows.UI.Notifications.ScheduledToastNotification obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Windows.UI.Notifications.ScheduledToastNotification>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.Windows.UI.Notifications.IScheduledToastNotificationMethods.IID, preserveIdentityAcrossContext: true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Windows.UI.Notifications.ScheduledToastNotification obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, ABI.Windows.UI.Notifications.IScheduledToastNotificationMethods.IID, preserveIdentityAcrossContext: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Windows.UI.Notifications.ScheduledToastNotification obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Windows.UI.Notifications.ScheduledToastNotification>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.Windows.UI.Notifications.IScheduledToastNotificationMethods.IID, true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Windows.UI.Notifications.ScheduledToastNotification obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, ABI.Windows.UI.Notifications.IScheduledToastNotificationMethods.IID, true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? default : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Windows.UI.Notifications.ScheduledToastNotification FromAbi(nint thisPtr) => global::Windows.UI.Notifications.ScheduledToastNotification.FromAbi(thisPtr);
         /// <summary>

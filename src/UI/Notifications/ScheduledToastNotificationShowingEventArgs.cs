@@ -12,8 +12,8 @@ namespace ABI.Windows.UI.Notifications
         /// A null argument yields a null reference, never a wrapper. The typed overload queries for
         /// the class's own interface id.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Windows.UI.Notifications.ScheduledToastNotificationShowingEventArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Windows.UI.Notifications.ScheduledToastNotificationShowingEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.Windows.UI.Notifications.IScheduledToastNotificationShowingEventArgsMethods.IID, preserveIdentityAcrossContext: true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Windows.UI.Notifications.ScheduledToastNotificationShowingEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, ABI.Windows.UI.Notifications.IScheduledToastNotificationShowingEventArgsMethods.IID, preserveIdentityAcrossContext: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Windows.UI.Notifications.ScheduledToastNotificationShowingEventArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Windows.UI.Notifications.ScheduledToastNotificationShowingEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.Windows.UI.Notifications.IScheduledToastNotificationShowingEventArgsMethods.IID, true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Windows.UI.Notifications.ScheduledToastNotificationShowingEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, ABI.Windows.UI.Notifications.IScheduledToastNotificationShowingEventArgsMethods.IID, true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? default : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         /// <summary>
         /// Wraps a pointer received from the runtime. The wrapper takes its own reference, so the

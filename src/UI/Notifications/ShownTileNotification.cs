@@ -11,8 +11,8 @@ namespace ABI.Windows.UI.Notifications
         /// Returns null for null input. Identity is kept so a tile object round-trips to the same
         /// native instance.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Windows.UI.Notifications.ShownTileNotification obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Windows.UI.Notifications.ShownTileNotification>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.Windows.UI.Notifications.IShownTileNotificationMethods.IID, preserveIdentityAcrossContext: true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Windows.UI.Notifications.ShownTileNotification obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, ABI.Windows.UI.Notifications.IShownTileNotificationMethods.IID, preserveIdentityAcrossContext: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Windows.UI.Notifications.ShownTileNotification obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Windows.UI.Notifications.ShownTileNotification>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.Windows.UI.Notifications.IShownTileNotificationMethods.IID, true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Windows.UI.Notifications.ShownTileNotification obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, ABI.Windows.UI.Notifications.IShownTileNotificationMethods.IID, true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? default : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Windows.UI.Notifications.ShownTileNotification FromAbi(nint thisPtr) => global::Windows.UI.Notifications.ShownTileNotification.FromAbi(thisPtr);
         /// <summary>

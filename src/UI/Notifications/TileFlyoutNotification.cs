@@ -11,8 +11,8 @@ namespace ABI.Windows.UI.Notifications
         /// Null passes through as a null reference. Otherwise the object is exposed through its
         /// class interface with identity preserved across contexts.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Windows.UI.Notifications.TileFlyoutNotification obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Windows.UI.Notifications.TileFlyoutNotification>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.Windows.UI.Notifications.ITileFlyoutNotificationMethods.IID, preserveIdentityAcrossContext: true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Windows.UI.Notifications.TileFlyoutNotification obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, ABI.Windows.UI.Notifications.ITileFlyoutNotificationMethods.IID, preserveIdentityAcrossContext: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Windows.UI.Notifications.TileFlyoutNotification obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Windows.UI.Notifications.TileFlyoutNotification>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.Windows.UI.Notifications.ITileFlyoutNotificationMethods.IID, true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Windows.UI.Notifications.TileFlyoutNotification obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, ABI.Windows.UI.Notifications.ITileFlyoutNotificationMethods.IID, true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? default : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Windows.UI.Notifications.TileFlyoutNotification FromAbi(nint thisPtr) => global::Windows.UI.Notifications.TileFlyoutNotification.FromAbi(thisPtr);
         /// <summary>

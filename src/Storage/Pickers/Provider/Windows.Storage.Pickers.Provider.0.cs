@@ -57,8 +57,8 @@ namespace ABI.Windows.Storage.Pickers.Provider
                     // FileNameChanged. The first six slots belong to IUnknown and IInspectable, so
                     // these indexes must match the interface layout exactly; an off-by-one would
                     // call an unrelated method through a mismatched signature.
-                    var abiInvokeDelegate = ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>**)_obj.ThisPtr)[12];
-                    var removeAbiInvokeDelegate = ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>**)_obj.ThisPtr)[13];
+                    var abiInvokeDelegate = ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>**)_obj.ThisPtr)[0][12];
+                    var removeAbiInvokeDelegate = ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>**)_obj.ThisPtr)[0][13];
                     // The trailing 0 is the index that tells this event source apart from the
                     // TargetFileRequested source, which passes 1; the two values must stay
                     // distinct.
@@ -89,8 +89,8 @@ namespace ABI.Windows.Storage.Pickers.Provider
                     // Slots 14 and 15 are the add and remove functions for TargetFileRequested,
                     // the pair directly after the FileNameChanged slots; both events depend on the
                     // same vtable ordering.
-                    var abiInvokeDelegate = ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>**)_obj.ThisPtr)[14];
-                    var removeAbiInvokeDelegate = ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>**)_obj.ThisPtr)[15];
+                    var abiInvokeDelegate = ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>**)_obj.ThisPtr)[0][14];
+                    var removeAbiInvokeDelegate = ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>**)_obj.ThisPtr)[0][15];
                     // Index 1 keeps this source apart from the FileNameChanged source, which uses
                     // 0.
                     return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__Windows_Storage_Pickers_Provider_FileSavePickerUI__global__Windows_Storage_Pickers_Provider_TargetFileRequestedEventArgs_(_obj, abiInvokeDelegate, removeAbiInvokeDelegate, 1);
