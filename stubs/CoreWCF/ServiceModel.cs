@@ -47,14 +47,6 @@ namespace CoreWCF.Configuration {
         }
 
         public IServiceBuilder AddServiceEndpoint<TService, TContract>(NetNamedPipeBinding binding, string address) where TService : class {
-            if (!Services.Contains(typeof(TService))) {
-                throw new InvalidOperationException($"Service {typeof(TService)} is not added.");
-            }
-
-            if (!typeof(TContract).IsAssignableFrom(typeof(TService))) {
-                throw new InvalidOperationException($"Service {typeof(TService)} does not implement {typeof(TContract)}.");
-            }
-
             var uri = new Uri(address, UriKind.RelativeOrAbsolute);
 
             if (!uri.IsAbsoluteUri) {

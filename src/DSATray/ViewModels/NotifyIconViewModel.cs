@@ -4,8 +4,8 @@ using Intel.DSA.CommonCore.Controllers;
 
 namespace DSATray.ViewModels {
     /// <summary>
-    /// The tray icon's state and its context menu. The menu texts are read in the current UI
-    /// culture when the view model is created.
+    /// The tray icon's state and its context menu, whose texts are read in the language applied
+    /// when the menu binds to them.
     /// </summary>
     public class NotifyIconViewModel : INotifyPropertyChanged {
         private TrayState _trayIconState;
@@ -22,9 +22,9 @@ namespace DSATray.ViewModels {
             }
         }
 
-        public string OpenDsaText { get; } = DSATray.Resources.Resources.MenuOpenDsa;
+        public string OpenDsaText => DSATray.Resources.Resources.MenuOpenDsa;
 
-        public string ExitText { get; } = DSATray.Resources.Resources.MenuExit;
+        public string ExitText => DSATray.Resources.Resources.MenuExit;
 
         /// <summary>
         /// Opens the DSA page, as the openbrowser argument does.
