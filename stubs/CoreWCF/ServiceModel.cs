@@ -1,12 +1,16 @@
 // Stand-in for CoreWCF's hosting configuration, which no registry here serves. It records the
-// named-pipe base addresses, services and endpoints that a program configures, so the program's
-// host code runs; it serves no calls.
+// named-pipe base addresses, services and endpoints that a program configures; while the host
+// runs, each endpoint serves its calls on its pipe.
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using CoreWCF.Channels;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Hosting;
 
 namespace CoreWCF.Configuration {
     /// <summary>
@@ -28,10 +32,11 @@ namespace CoreWCF.Configuration {
 
     /// <summary>
     /// Records the services and their endpoints, each address resolved against the base address
-    /// of its binding's scheme.
+    /// of its binding's scheme, and listens on the endpoints from the host's start to its stop.
     /// </summary>
-    public class ServiceBuilder : IServiceBuilder {
+    public class ServiceBuilder : IServiceBuilder, IHostedService {
         private readonly IEnumerable<NetNamedPipeOptions> _pipeOptions;
+        private readonly List<NamedPipeServiceListener> _listeners = new List<NamedPipeServiceListener>();
 
         public ServiceBuilder(IEnumerable<NetNamedPipeOptions> pipeOptions) {
             _pipeOptions = pipeOptions;
@@ -58,6 +63,18 @@ namespace CoreWCF.Configuration {
             Endpoints.Add(new ServiceEndpointRecord(typeof(TService), typeof(TContract), uri));
             return this;
         }
+
+        public Task StartAsync(CancellationToken cancellationToken) {
+            foreach (var endpoint in Endpoints) {
+                var listener = new NamedPipeServiceListener(endpoint.Address, endpoint.ContractType, () => Activator.CreateInstance(endpoint.ServiceType));
+                listener.Start();
+                _listeners.Add(listener);
+            }
+
+            return Task.CompletedTask;
+        }
+
+        public Task StopAsync(CancellationToken cancellationToken) => Task.WhenAll(_listeners.Select(l => l.StopAsync()));
     }
 
     public static class ServiceModelExtensions {
@@ -68,7 +85,7 @@ namespace CoreWCF.Configuration {
         }
 
         public static IServiceCollection AddServiceModelServices(this IServiceCollection services) {
-            return services.AddSingleton<ServiceBuilder>();
+            return services.AddSingleton<ServiceBuilder>().AddHostedService(s => s.GetRequiredService<ServiceBuilder>());
         }
 
         public static IApplicationBuilder UseServiceModel(this IApplicationBuilder app, Action<IServiceBuilder> configure) {
