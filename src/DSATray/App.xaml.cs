@@ -479,7 +479,7 @@ namespace DSATray {
             // limited by the notification frequency.
             ShowEventNotifications(notifyNever, eventNotifications);
 
-            if (lastCheckDetails.AvailableUpdates >= 0 || updateNotifications.Count >= 0) {
+            if (lastCheckDetails.AvailableUpdates >= 0 || updateNotifications.Count > 0) {
                 // The tooltip and the view model belong to the UI thread, so they are updated
                 // through the dispatcher.
                 Dispatcher.Invoke(() => {
@@ -569,7 +569,7 @@ namespace DSATray {
                             Global.Logging.TraceInformation($"lastNotifiedTicks: {lastNotifiedTicks} ({dtString})", GetType());
                             _lastNotifiedFallback = DateTime.UtcNow.Ticks;
                             _updateIdsFallback = lastCheckDetails.NotHiddenUpdateIds;
-                            NotifyUser(lastCheckDetails.Notifications.ToList());
+                            NotifyUser(updateNotifications);
                             try {
                                 SetLastNotified(_lastNotifiedFallback.ToString());
                                 SetUpdateIds(lastCheckDetails.AllUpdateIds);
