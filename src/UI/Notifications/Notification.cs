@@ -12,7 +12,7 @@ namespace ABI.Windows.UI.Notifications
         /// A null object gives a null reference instead of a marshaler, so callers can pass null
         /// through unchanged.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Windows.UI.Notifications.Notification obj) => (object)obj is null ? null : global::WinRT.MarshalInspectable<global::Windows.UI.Notifications.Notification>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, INotificationMethods.IID, true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Windows.UI.Notifications.Notification obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::Windows.UI.Notifications.Notification>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, INotificationMethods.IID, true);
 
         /// <summary>
         /// Unlike CreateMarshaler, this has no null check of its own. FromManaged checks for null
@@ -31,7 +31,7 @@ namespace ABI.Windows.UI.Notifications
         /// Detach hands ownership of the reference to the caller, which must release it later, for
         /// example through DisposeAbi. Null becomes a zero pointer.
         /// </summary>
-        public static nint FromManaged(global::Windows.UI.Notifications.Notification obj) => (object)obj is null ? default : CreateMarshaler2(obj).Detach();
+        public static nint FromManaged(global::Windows.UI.Notifications.Notification obj) => obj is null ? default : CreateMarshaler2(obj).Detach();
 
         /// <summary>
         /// Each element is wrapped through CreateMarshaler2. The result must be released with
@@ -88,7 +88,7 @@ namespace ABI.Windows.UI.Notifications
         /// <summary>
         /// A null binding gives a null marshaler rather than throwing.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Windows.UI.Notifications.NotificationBinding obj) => (object)obj is null ? null : global::WinRT.MarshalInspectable<global::Windows.UI.Notifications.NotificationBinding>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, INotificationBindingMethods.IID, true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Windows.UI.Notifications.NotificationBinding obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::Windows.UI.Notifications.NotificationBinding>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, INotificationBindingMethods.IID, true);
 
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Windows.UI.Notifications.NotificationBinding obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, INotificationBindingMethods.IID, true);
 
@@ -99,7 +99,7 @@ namespace ABI.Windows.UI.Notifications
         /// <summary>
         /// The detached pointer belongs to the caller, which releases it with DisposeAbi.
         /// </summary>
-        public static nint FromManaged(global::Windows.UI.Notifications.NotificationBinding obj) => (object)obj is null ? default : CreateMarshaler2(obj).Detach();
+        public static nint FromManaged(global::Windows.UI.Notifications.NotificationBinding obj) => obj is null ? default : CreateMarshaler2(obj).Detach();
 
         public static global::WinRT.MarshalInterfaceHelper<global::Windows.UI.Notifications.NotificationBinding>.MarshalerArray CreateMarshalerArray(global::Windows.UI.Notifications.NotificationBinding[] array) => global::WinRT.MarshalInterfaceHelper<global::Windows.UI.Notifications.NotificationBinding>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
 
@@ -141,7 +141,7 @@ namespace ABI.Windows.UI.Notifications
         /// <summary>
         /// A null data object gives a null marshaler.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Windows.UI.Notifications.NotificationData obj) => (object)obj is null ? null : global::WinRT.MarshalInspectable<global::Windows.UI.Notifications.NotificationData>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, INotificationDataMethods.IID, true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Windows.UI.Notifications.NotificationData obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::Windows.UI.Notifications.NotificationData>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, INotificationDataMethods.IID, true);
 
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Windows.UI.Notifications.NotificationData obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, INotificationDataMethods.IID, true);
 
@@ -152,7 +152,7 @@ namespace ABI.Windows.UI.Notifications
         /// <summary>
         /// The caller owns the detached reference and must release it with DisposeAbi.
         /// </summary>
-        public static nint FromManaged(global::Windows.UI.Notifications.NotificationData obj) => (object)obj is null ? default : CreateMarshaler2(obj).Detach();
+        public static nint FromManaged(global::Windows.UI.Notifications.NotificationData obj) => obj is null ? default : CreateMarshaler2(obj).Detach();
 
         public static global::WinRT.MarshalInterfaceHelper<global::Windows.UI.Notifications.NotificationData>.MarshalerArray CreateMarshalerArray(global::Windows.UI.Notifications.NotificationData[] array) => global::WinRT.MarshalInterfaceHelper<global::Windows.UI.Notifications.NotificationData>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
 
