@@ -319,11 +319,11 @@ namespace DSATray {
                 _wcfHost = builder.Build();
 
                 // 3) Add the WCF endpoints and start listening:
-                _wcfHost.UseServiceModel(builder => {
-                    builder.AddService<Tray>();
+                _wcfHost.UseServiceModel(serviceBuilder => {
+                    serviceBuilder.AddService<Tray>();
                     // The "/tray" address is relative to the net.pipe base address configured
                     // above.
-                    builder.AddServiceEndpoint<Tray, ITray>(new CoreWCF.NetNamedPipeBinding(), "/tray");
+                    serviceBuilder.AddServiceEndpoint<Tray, ITray>(new CoreWCF.NetNamedPipeBinding(), "/tray");
                 });
 
                 // This starts listening on both named pipes. If startup fails, the error is logged
